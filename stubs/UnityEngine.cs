@@ -29,8 +29,9 @@ namespace UnityEngine
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
         {
             T copia = Instantiate(original, parent);
-            Objeto(copia).transform.localPosition = position;
-            Objeto(copia).transform.localEulerAngles = rotation.eulerAngles;
+            Transform transform = Objeto(copia).transform;
+            transform.localPosition = position;
+            transform.localEulerAngles = rotation.eulerAngles;
             return copia;
         }
 

@@ -179,10 +179,11 @@ public class EscenaTests
         escena.Ejecutar("generar crear_pow2");
         GameObject tocada = escena.pegatinas.ultimo;
         GameObject otra = GameObject.FindGameObjectsWithTag("molto")[0];
+        Behaviour[] lean = new Behaviour[] { tocada.GetComponent<LeanTranslate>(), tocada.GetComponent<LeanRotate>(), tocada.GetComponent<LeanScale>() };
         escena.Ejecutar("over pow2(Clone)");
-        Assert.All(new Behaviour[] { tocada.GetComponent<LeanTranslate>(), tocada.GetComponent<LeanRotate>(), tocada.GetComponent<LeanScale>() }, b => Assert.True(b.enabled));
+        Assert.All(lean, b => Assert.True(b.enabled));
         Assert.False(otra.GetComponent<LeanTranslate>().enabled);
         escena.Ejecutar("exit pow2(Clone)");
-        Assert.All(new Behaviour[] { tocada.GetComponent<LeanTranslate>(), tocada.GetComponent<LeanRotate>(), tocada.GetComponent<LeanScale>() }, b => Assert.False(b.enabled));
+        Assert.All(lean, b => Assert.False(b.enabled));
     }
 }
