@@ -68,14 +68,14 @@ public class EscenaTests
     }
 
     [Fact]
-    public void EspanolNoCambiaElFondo()
+    public void EspanolVuelveAlFondoPropio()
     {
         escena.Fotograma();
         escena.Ejecutar("IdiomaController SetIdioma 1");
         Assert.Null(escena.registroExpl.overrideSprite);
         escena.Ejecutar("IdiomaController SetIdioma 2");
         escena.Ejecutar("IdiomaController SetIdioma 1");
-        Assert.Equal("LOGIN.FONDO", escena.registroExpl.overrideSprite.name);
+        Assert.Null(escena.registroExpl.overrideSprite);
     }
 
     [Fact]

@@ -11,6 +11,7 @@ public class IdiomaController : MonoBehaviour
     {
         if (idioma == 1)
         {
+            registroExpl.overrideSprite = null;
             return;
         }
         if (idioma == 2)
