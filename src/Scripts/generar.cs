@@ -131,7 +131,6 @@ public class generar : MonoBehaviour
     {
         ultimo = Instantiate(prefabbat_batarang4, new Vector3(0f, 0f, distancia), Quaternion.Euler(0f, 0f, 0f), padre.transform);
         ultimo.transform.localPosition = new Vector3(0f, 0f, distancia);
-        ultimo.transform.localPosition = new Vector3(0f, 0f, distancia);
     }
 
     public void crearbatman_correr()
