@@ -772,16 +772,13 @@ public class generar : MonoBehaviour
 
     public void eliminartodo()
     {
-        GameObject[] daca = GameObject.FindGameObjectsWithTag("molto");
+        GameObject[] pegatinas = GameObject.FindGameObjectsWithTag("molto");
 
-        if (daca.Length > 0)
+        if (pegatinas.Length > 0)
         {
-            for (int aca = 0; aca < daca.Length; aca++)
-
+            for (int i = 0; i < pegatinas.Length; i++)
             {
-
-                Destroy(daca[aca]);
-
+                Destroy(pegatinas[i]);
             }
         }
         else
@@ -797,16 +794,11 @@ public class generar : MonoBehaviour
 
     public void eliminarunoauno()
     {
-        GameObject[] daca = GameObject.FindGameObjectsWithTag("molto");
+        GameObject[] pegatinas = GameObject.FindGameObjectsWithTag("molto");
 
-        if (daca.Length > 0)
+        if (pegatinas.Length > 0)
         {
-            int aca = daca.Length;
-            {
-
-                Destroy(daca[aca - 1]);
-
-            }
+            Destroy(pegatinas[pegatinas.Length - 1]);
         }
         else
         {
