@@ -21,7 +21,7 @@ public class InputController : MonoBehaviour
             text = text.ToLower();
             for (int i = 0; i < text.Length; i++)
             {
-                if (text[i] != ' ' && text[i] >= 97 && text[i] <= 122)
+                if (text[i] != ' ' && text[i] >= 'a' && text[i] <= 'z')
                 {
                     Text nameText = Instantiate(prefab, panelPadre.transform);
                     nameText.text = text[i].ToString();
