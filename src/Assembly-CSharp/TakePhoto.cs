@@ -47,7 +47,7 @@ public class TakePhoto : MonoBehaviour
         {
             return;
         }
-        float ratio = (float)backCam.width / (float)backCam.height;
+        float ratio = (float)backCam.width / backCam.height;
         fit.aspectRatio = ratio;
         float scaleY = backCam.videoVerticallyMirrored ? -1f : 1f;
         background.rectTransform.localScale = new Vector3(-1f, -scaleY, 1f);
