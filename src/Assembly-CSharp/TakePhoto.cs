@@ -5,7 +5,7 @@ public class TakePhoto : MonoBehaviour
 {
     public RawImage background;
     public AspectRatioFitter fit;
-    private bool camAvaliable;
+    private bool camAvailable;
     private WebCamTexture backCam;
     private Texture defaultBackground;
     private Texture2D texture2D;
@@ -16,7 +16,7 @@ public class TakePhoto : MonoBehaviour
         WebCamDevice[] devices = WebCamTexture.devices;
         if (devices.Length == 0)
         {
-            camAvaliable = false;
+            camAvailable = false;
             return;
         }
         for (int i = 0; i < devices.Length; i++)
@@ -37,13 +37,13 @@ public class TakePhoto : MonoBehaviour
         backCam.Play();
         background.texture = backCam;
         defaultBackground = background.texture;
-        camAvaliable = true;
+        camAvailable = true;
     }
 
     // Update is called once per frame
     void Update()
     {
-        if (camAvaliable == false)
+        if (camAvailable == false)
         {
             return;
         }
