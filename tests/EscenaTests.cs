@@ -1,4 +1,4 @@
-// The app's jobs, each run on the scene as the start loads it and acted out as the user does.
+// The app's features, each run on the scene as the start loads it and acted out as the user does.
 using System;
 using System.IO;
 using System.Linq;
